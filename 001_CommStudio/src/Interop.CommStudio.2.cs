@@ -81,107 +81,146 @@ namespace CommStudio
     }
 
     /// <summary>
+    /// The events of _ISaxCommEvents as .NET events. The runtime hands each add and remove to the
+    /// event provider named here, which connects a sink helper to the control for every handler.
+    /// </summary>
+    [ComEventInterface(typeof(_ISaxCommEvents), typeof(_ISaxCommEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _ISaxCommEvents_Event
+    {
+        event _ISaxCommEvents_ReceiveEventHandler Receive;
+        event _ISaxCommEvents_ClickEventHandler Click;
+        event _ISaxCommEvents_KeyDownEventHandler KeyDown;
+        event _ISaxCommEvents_KeyPressEventHandler KeyPress;
+        event _ISaxCommEvents_KeyUpEventHandler KeyUp;
+        event _ISaxCommEvents_SendEventHandler Send;
+        event _ISaxCommEvents_CTSChangedEventHandler CTSChanged;
+        event _ISaxCommEvents_DSRChangedEventHandler DSRChanged;
+        event _ISaxCommEvents_CarrierChangedEventHandler CarrierChanged;
+        event _ISaxCommEvents_RingEventHandler Ring;
+        event _ISaxCommEvents_AbortFileTransferEventHandler AbortFileTransfer;
+        event _ISaxCommEvents_FinishFileTransferEventHandler FinishFileTransfer;
+        event _ISaxCommEvents_WaitForFileEventHandler WaitForFile;
+        event _ISaxCommEvents_PrepareFileEventHandler PrepareFile;
+        event _ISaxCommEvents_StartFileEventHandler StartFile;
+        event _ISaxCommEvents_AbortFileEventHandler AbortFile;
+        event _ISaxCommEvents_FinishFileEventHandler FinishFile;
+        event _ISaxCommEvents_TransferBlockEventHandler TransferBlock;
+        event _ISaxCommEvents_OnCommEventHandler OnComm;
+        event _ISaxCommEvents_CommandEventHandler Command;
+        event _ISaxCommEvents_DblClickEventHandler DblClick;
+        event _ISaxCommEvents_HideEventHandler Hide;
+        event _ISaxCommEvents_PaintEventHandler Paint;
+        event _ISaxCommEvents_ShowEventHandler Show;
+        event _ISaxCommEvents_MouseMoveEventHandler MouseMove;
+        event _ISaxCommEvents_MouseDownEventHandler MouseDown;
+        event _ISaxCommEvents_MouseUpEventHandler MouseUp;
+        event _ISaxCommEvents_NewConnectionEventHandler NewConnection;
+        event _ISaxCommEvents_LookUpEventHandler LookUp;
+    }
+
+    /// <summary>
     /// One hidden delegate per event method; each signature must match its interface method
     /// parameter for parameter, including ref, out and In/Out, or the sink can no longer forward
     /// the call.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_AbortFileEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_AbortFileTransferEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_CarrierChangedEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_CTSChangedEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_ClickEventHandler();
 
     /// <summary>
     /// Mirrors Command: Cancel is out, so a handler cannot skip assigning it.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_CommandEventHandler([In] CommCommand Command, out bool Cancel);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_DblClickEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_DSRChangedEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_FinishFileEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_FinishFileTransferEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_HideEventHandler();
 
     /// <summary>
     /// Mirrors KeyDown, ref in both directions, so changes made by a handler reach the control.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_KeyDownEventHandler([In, Out] ref short Keycode, [In, Out] ref short Shift);
 
     /// <summary>
     /// Mirrors KeyPress; KeyAscii is passed in and back out.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_KeyPressEventHandler([In, Out] ref short KeyAscii);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_KeyUpEventHandler([In, Out] ref short Keycode, [In, Out] ref short Shift);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_LookUpEventHandler();
 
     /// <summary>
     /// Mirrors MouseDown with all four parameters out; MouseMove and MouseUp below follow the same
     /// shape.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_MouseDownEventHandler(out short Button, out short Shift, out float X, out float Y);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_MouseMoveEventHandler(out short Button, out short Shift, out float X, out float Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_MouseUpEventHandler(out short Button, out short Shift, out float X, out float Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_NewConnectionEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_OnCommEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_PaintEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_PrepareFileEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_ReceiveEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_RingEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_SendEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_ShowEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_StartFileEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_TransferBlockEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _ISaxCommEvents_WaitForFileEventHandler();
 }

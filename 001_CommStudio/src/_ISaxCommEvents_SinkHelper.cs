@@ -186,11 +186,12 @@ namespace CommStudio
 		/// <param name="b">short</param>
 		/// <param name="c">float</param>
 		/// <param name="d">float</param>
-		public void MouseUp([In] ref short a, [In] ref short b, [In] ref float c, [In] ref float d)
+		public void MouseUp(out short a, out short b, out float c, out float d)
 		{
-			// The component's values arrive by ref, but they are passed on as out, so the handler
-			// cannot read them and must assign all four before returning. Whatever it assigns
-			// replaces the caller's a, b, c and d.
+			// All four are out, as in the handler, which must assign them before returning; what
+			// it assigns goes back to the component. With no handler attached they stay cleared.
+			a = b = 0;
+			c = d = 0;
 			if (m_MouseUpDelegate != null)
 				m_MouseUpDelegate(out a, out b, out c, out d);
 		}
@@ -202,10 +203,11 @@ namespace CommStudio
 		/// <param name="b">short</param>
 		/// <param name="c">float</param>
 		/// <param name="d">float</param>
-		public void MouseDown([In] ref short a, [In] ref short b, [In] ref float c, [In] ref float d)
+		public void MouseDown(out short a, out short b, out float c, out float d)
 		{
-			// As in MouseUp, the handler gets out parameters and must assign all four. The
-			// incoming values are not visible to it.
+			// As in MouseUp, the handler must assign all four, and they stay cleared without one.
+			a = b = 0;
+			c = d = 0;
 			if (m_MouseDownDelegate != null)
 				m_MouseDownDelegate(out a, out b, out c, out d);
 		}
@@ -217,10 +219,11 @@ namespace CommStudio
 		/// <param name="b">short</param>
 		/// <param name="c">float</param>
 		/// <param name="d">float</param>
-		public void MouseMove([In] ref short a, [In] ref short b, [In] ref float c, [In] ref float d)
+		public void MouseMove(out short a, out short b, out float c, out float d)
 		{
-			// As in MouseUp, the handler gets out parameters and must assign all four. The
-			// incoming values are not visible to it.
+			// As in MouseUp, the handler must assign all four, and they stay cleared without one.
+			a = b = 0;
+			c = d = 0;
 			if (m_MouseMoveDelegate != null)
 				m_MouseMoveDelegate(out a, out b, out c, out d);
 		}
@@ -266,12 +269,12 @@ namespace CommStudio
 		/// Command method (cannot be called directly)
 		/// </summary>
 		/// <param name="a">CommCommand</param>
-		/// <param name="b">ref bool</param>
-		public void Command(CommCommand a, ref bool b)
+		/// <param name="b">out bool</param>
+		public void Command(CommCommand a, out bool b)
 		{
-			// b goes to the handler as out, so the handler cannot read the incoming value and must
-			// set it. Because b is ref here without [In], the value the handler sets is what this
-			// method returns through b.
+			// b is out, as in the handler, which must set it; the value it sets goes back to the
+			// component. With no handler attached the command is not cancelled.
+			b = false;
 			if (m_CommandDelegate != null)
 				m_CommandDelegate(a, out b);
 		}

@@ -77,7 +77,7 @@ namespace AxCommStudio {
         [ComAliasName("stdole.IFontDisp")]
         [Browsable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        public override Font Font {
+        public override System.Drawing.Font Font {
             [return:ComAliasName("stdole.IFontDisp")]
             get {
                 // The control's value is read only when it exists and AxHost reports its
