@@ -196,7 +196,7 @@ namespace CommStudio.Stubs {
         private char[] Screen {
             get {
                 if (screen.Length != Rows * Columns) {
-                    HostCLS();
+                    screen = Blank();
                 }
                 return screen;
             }
@@ -279,7 +279,7 @@ namespace CommStudio.Stubs {
         }
 
         public void HostCLS() {
-            screen = new string(' ', Rows * Columns).ToCharArray();
+            screen = Blank();
             CursorRow = CursorColumn = 0;
             Invalidate();
         }
@@ -478,6 +478,10 @@ namespace CommStudio.Stubs {
             Invalidate();
         }
 
+        private char[] Blank() {
+            return new string(' ', Rows * Columns).ToCharArray();
+        }
+
         private string Take(int count) {
             count = Math.Min(count, input.Length);
             string data = input.ToString(0, count);
@@ -536,7 +540,9 @@ namespace CommStudio.Stubs {
                         found = text;
                     }
                 }
-                port.Take(at + found.Length);
+                if (found.Length > 0) {
+                    port.Take(at + found.Length);
+                }
                 return found;
             }
 
