@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AxCommStudio;
 using CommStudio;
