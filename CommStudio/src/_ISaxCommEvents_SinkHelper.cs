@@ -182,50 +182,50 @@ namespace CommStudio
 		/// <summary>
 		/// MouseUp method (cannot be called directly)
 		/// </summary>
-		/// <param name="a">short</param>
-		/// <param name="b">short</param>
-		/// <param name="c">float</param>
-		/// <param name="d">float</param>
-		public void MouseUp(out short a, out short b, out float c, out float d)
+		/// <param name="button">short</param>
+		/// <param name="shift">short</param>
+		/// <param name="x">float</param>
+		/// <param name="y">float</param>
+		public void MouseUp(out short button, out short shift, out float x, out float y)
 		{
 			// All four are out, as in the handler, which must assign them before returning; what
 			// it assigns goes back to the component. With no handler attached they stay cleared.
-			a = b = 0;
-			c = d = 0;
+			button = shift = 0;
+			x = y = 0;
 			if (m_MouseUpDelegate != null)
-				m_MouseUpDelegate(out a, out b, out c, out d);
+				m_MouseUpDelegate(out button, out shift, out x, out y);
 		}
 
 		/// <summary>
 		/// MouseDown method (cannot be called directly)
 		/// </summary>
-		/// <param name="a">short</param>
-		/// <param name="b">short</param>
-		/// <param name="c">float</param>
-		/// <param name="d">float</param>
-		public void MouseDown(out short a, out short b, out float c, out float d)
+		/// <param name="button">short</param>
+		/// <param name="shift">short</param>
+		/// <param name="x">float</param>
+		/// <param name="y">float</param>
+		public void MouseDown(out short button, out short shift, out float x, out float y)
 		{
 			// As in MouseUp, the handler must assign all four, and they stay cleared without one.
-			a = b = 0;
-			c = d = 0;
+			button = shift = 0;
+			x = y = 0;
 			if (m_MouseDownDelegate != null)
-				m_MouseDownDelegate(out a, out b, out c, out d);
+				m_MouseDownDelegate(out button, out shift, out x, out y);
 		}
 
 		/// <summary>
 		/// MouseMove method (cannot be called directly)
 		/// </summary>
-		/// <param name="a">short</param>
-		/// <param name="b">short</param>
-		/// <param name="c">float</param>
-		/// <param name="d">float</param>
-		public void MouseMove(out short a, out short b, out float c, out float d)
+		/// <param name="button">short</param>
+		/// <param name="shift">short</param>
+		/// <param name="x">float</param>
+		/// <param name="y">float</param>
+		public void MouseMove(out short button, out short shift, out float x, out float y)
 		{
 			// As in MouseUp, the handler must assign all four, and they stay cleared without one.
-			a = b = 0;
-			c = d = 0;
+			button = shift = 0;
+			x = y = 0;
 			if (m_MouseMoveDelegate != null)
-				m_MouseMoveDelegate(out a, out b, out c, out d);
+				m_MouseMoveDelegate(out button, out shift, out x, out y);
 		}
 
 		/// <summary>
@@ -268,15 +268,15 @@ namespace CommStudio
 		/// <summary>
 		/// Command method (cannot be called directly)
 		/// </summary>
-		/// <param name="a">CommCommand</param>
-		/// <param name="b">out bool</param>
-		public void Command(CommCommand a, out bool b)
+		/// <param name="command">CommCommand</param>
+		/// <param name="cancel">out bool</param>
+		public void Command(CommCommand command, out bool cancel)
 		{
-			// b is out, as in the handler, which must set it; the value it sets goes back to the
-			// component. With no handler attached the command is not cancelled.
-			b = false;
+			// cancel is out, as in the handler, which must set it; the value it sets goes back to
+			// the component. With no handler attached the command is not cancelled.
+			cancel = false;
 			if (m_CommandDelegate != null)
-				m_CommandDelegate(a, out b);
+				m_CommandDelegate(command, out cancel);
 		}
 
 		/// <summary>
@@ -412,39 +412,39 @@ namespace CommStudio
 		/// <summary>
 		/// KeyUp method (cannot be called directly)
 		/// </summary>
-		/// <param name="a">short</param>
-		/// <param name="b">short</param>
-		public void KeyUp([In] ref short a, [In] ref short b)
+		/// <param name="keycode">short</param>
+		/// <param name="shift">short</param>
+		public void KeyUp([In] ref short keycode, [In] ref short shift)
 		{
-			// Unlike the mouse events, a and b are passed through as ref, so the handler sees the
-			// incoming values and may change them.
+			// Unlike the mouse events, keycode and shift are passed through as ref, so the handler
+			// sees the incoming values and may change them.
 			if (m_KeyUpDelegate != null)
-				m_KeyUpDelegate(ref a, ref b);
+				m_KeyUpDelegate(ref keycode, ref shift);
 		}
 
 		/// <summary>
 		/// KeyPress method (cannot be called directly)
 		/// </summary>
-		/// <param name="a">short</param>
-		public void KeyPress([In] ref short a)
+		/// <param name="keyAscii">short</param>
+		public void KeyPress([In] ref short keyAscii)
 		{
-			// a is passed through as ref, so the handler can read the incoming value and replace
-			// it.
+			// keyAscii is passed through as ref, so the handler can read the incoming value and
+			// replace it.
 			if (m_KeyPressDelegate != null)
-				m_KeyPressDelegate(ref a);
+				m_KeyPressDelegate(ref keyAscii);
 		}
 
 		/// <summary>
 		/// KeyDown method (cannot be called directly)
 		/// </summary>
-		/// <param name="a">short</param>
-		/// <param name="b">short</param>
-		public void KeyDown([In] ref short a, [In] ref short b)
+		/// <param name="keycode">short</param>
+		/// <param name="shift">short</param>
+		public void KeyDown([In] ref short keycode, [In] ref short shift)
 		{
-			// As in KeyUp, a and b are passed through as ref, so the handler can read and change
-			// them.
+			// As in KeyUp, keycode and shift are passed through as ref, so the handler can read and
+			// change them.
 			if (m_KeyDownDelegate != null)
-				m_KeyDownDelegate(ref a, ref b);
+				m_KeyDownDelegate(ref keycode, ref shift);
 		}
 
 		/// <summary>
