@@ -41,8 +41,8 @@ namespace AxCommStudio {
         private EventHandler PaintHandler;
         private EventHandler HideHandler;
         private EventHandler DblClickHandler;
-        private _ISaxCommEvents_CommandEventHandler onCommandEventHandler;
-        private EventHandler onCommHandler;
+        private _ISaxCommEvents_CommandEventHandler CommandHandler;
+        private EventHandler OnCommHandler;
         private EventHandler TransferBlockHandler;
         private EventHandler FinishFileHandler;
         private EventHandler AbortFileHandler;
@@ -2374,29 +2374,25 @@ namespace AxCommStudio {
             }
         }
 
-        /// <summary>
-        /// The handler field name differs from the other events, but the pattern is the same.
-        /// RaiseOnCommand invokes it.
-        /// </summary>
         public event _ISaxCommEvents_CommandEventHandler Command {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.onCommandEventHandler += value;
+                this.CommandHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.onCommandEventHandler -= value;
+                this.CommandHandler -= value;
             }
         }
 
         public event EventHandler OnComm {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.onCommHandler += value;
+                this.OnCommHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.onCommHandler -= value;
+                this.OnCommHandler -= value;
             }
         }
 
@@ -2833,14 +2829,14 @@ namespace AxCommStudio {
         }
 
         internal void RaiseOnCommand(object sender, _ISaxCommEvents_CommandEvent e) {
-            if ((this.onCommandEventHandler != null)) {
-                this.onCommandEventHandler(sender, e);
+            if ((this.CommandHandler != null)) {
+                this.CommandHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnComm(object sender, System.EventArgs e) {
-            if ((this.onCommHandler != null)) {
-                this.onCommHandler(sender, e);
+            if ((this.OnCommHandler != null)) {
+                this.OnCommHandler(sender, e);
             }
         }
 
