@@ -65,7 +65,7 @@ namespace AxCommStudio {
     public delegate void _ISaxCommEvents_MouseUpEventHandler(object sender, _ISaxCommEvents_MouseUpEvent e);
     #endregion
     #endregion
-    #region Class _ISaxCommEvents_Multicaster
+    #region Class AxSaxCommEventMulticaster
     /// <summary>
     /// Receives the control's COM event callbacks and raises the matching event on the owning host
     /// control, always with the host as sender.
