@@ -87,7 +87,7 @@ namespace AxCommStudio {
                             && this.PropsValid())) {
                     // The control hands back an OLE font, which AxHost converts to a
                     // System.Drawing.Font.
-                    return AxHost.GetFontFromIFont(((object)(ocx.Font)));
+                    return AxHost.GetFontFromIFont(ocx.Font);
                 }
                 return base.Font;
             }

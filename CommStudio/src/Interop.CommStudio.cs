@@ -43,22 +43,22 @@ namespace CommStudio {
             // The first three fields are read from the array in little-endian order, so the bytes
             // are not the hex digits of the usual printed form in sequence.
             byte[] g_bytes = new byte[16];
-            g_bytes[0] = ((byte)(29));
-            g_bytes[1] = ((byte)(214));
-            g_bytes[2] = ((byte)(25));
-            g_bytes[3] = ((byte)(11));
-            g_bytes[4] = ((byte)(169));
-            g_bytes[5] = ((byte)(189));
-            g_bytes[6] = ((byte)(81));
-            g_bytes[7] = ((byte)(73));
-            g_bytes[8] = ((byte)(180));
-            g_bytes[9] = ((byte)(126));
-            g_bytes[10] = ((byte)(212));
-            g_bytes[11] = ((byte)(24));
-            g_bytes[12] = ((byte)(115));
-            g_bytes[13] = ((byte)(119));
-            g_bytes[14] = ((byte)(82));
-            g_bytes[15] = ((byte)(234));
+            g_bytes[0] = 29;
+            g_bytes[1] = 214;
+            g_bytes[2] = 25;
+            g_bytes[3] = 11;
+            g_bytes[4] = 169;
+            g_bytes[5] = 189;
+            g_bytes[6] = 81;
+            g_bytes[7] = 73;
+            g_bytes[8] = 180;
+            g_bytes[9] = 126;
+            g_bytes[10] = 212;
+            g_bytes[11] = 24;
+            g_bytes[12] = 115;
+            g_bytes[13] = 119;
+            g_bytes[14] = 82;
+            g_bytes[15] = 234;
             g = new System.Guid(g_bytes);
             // The connection point is looked up by this identifier, so changing any byte finds a
             // different connection point or none. When the container has none, the failing HRESULT
@@ -333,7 +333,7 @@ namespace CommStudio {
     /// the type library. The enumerator is the only member declared on the managed side.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
     [System.Runtime.InteropServices.GuidAttribute("506BE83A-2FD4-4991-97F7-66B6D23BEEB4")]
     public interface ICommPort : System.Collections.IEnumerable {
         
@@ -355,7 +355,7 @@ namespace CommStudio {
     /// though the DispIds still look right.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("BC7B346A-F92E-4072-90E1-ADDDD58F02F5")]
     public interface ISaxComm {
         
@@ -1546,7 +1546,7 @@ namespace CommStudio {
     /// those numbers.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("FB0607EA-2AEC-463A-985A-972540B6E893")]
     public interface IScriptExtension {
         
@@ -1640,7 +1640,7 @@ namespace CommStudio {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
     [System.Runtime.InteropServices.GuidAttribute("A990ABD0-C243-4A4C-BDD0-E895EDF459D9")]
     public interface ITapiLocation : System.Collections.IEnumerable {
         
@@ -2925,7 +2925,7 @@ namespace CommStudio {
     [System.Runtime.InteropServices.GuidAttribute("F51D9948-E1C4-43E2-BDEA-ACF227E1E54E")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CommStudio._IScriptExtensionEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ScriptExtensionClass : IScriptExtension, ScriptExtension, _IScriptExtensionEvents_Event {
         
         /// <summary>

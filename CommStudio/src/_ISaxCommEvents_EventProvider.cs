@@ -24,22 +24,22 @@ namespace CommStudio {
             // The bytes of the _ISaxCommEvents interface identifier, first three fields
             // little-endian, as System.Guid(byte[]) reads them.
             byte[] g_bytes = new byte[16];
-            g_bytes[0] = ((byte)(142));
-            g_bytes[1] = ((byte)(78));
-            g_bytes[2] = ((byte)(135));
-            g_bytes[3] = ((byte)(175));
-            g_bytes[4] = ((byte)(226));
-            g_bytes[5] = ((byte)(201));
-            g_bytes[6] = ((byte)(94));
-            g_bytes[7] = ((byte)(72));
-            g_bytes[8] = ((byte)(188));
-            g_bytes[9] = ((byte)(216));
-            g_bytes[10] = ((byte)(31));
-            g_bytes[11] = ((byte)(60));
-            g_bytes[12] = ((byte)(75));
-            g_bytes[13] = ((byte)(199));
-            g_bytes[14] = ((byte)(183));
-            g_bytes[15] = ((byte)(28));
+            g_bytes[0] = 142;
+            g_bytes[1] = 78;
+            g_bytes[2] = 135;
+            g_bytes[3] = 175;
+            g_bytes[4] = 226;
+            g_bytes[5] = 201;
+            g_bytes[6] = 94;
+            g_bytes[7] = 72;
+            g_bytes[8] = 188;
+            g_bytes[9] = 216;
+            g_bytes[10] = 31;
+            g_bytes[11] = 60;
+            g_bytes[12] = 75;
+            g_bytes[13] = 199;
+            g_bytes[14] = 183;
+            g_bytes[15] = 28;
             g = new System.Guid(g_bytes);
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
             m_ConnectionPoint = tmp;
